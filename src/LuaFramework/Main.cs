@@ -61,7 +61,7 @@ namespace LuaFramework {
             Invoke("StartGame", 2f);
 		}
 
-	    private void _animationEventHandler(string type, EventObject eventObject)
+	    private void _animationEventHandler(string type, DragonBones.EventObject eventObject)
 	    {
 	        
 	    }

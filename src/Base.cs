@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Base : MonoBehaviour
+{
+    protected AppFacade facade
+    {
+        get { return AppFacade.Instance; }
+    }
+}
