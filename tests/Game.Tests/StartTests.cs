@@ -1,3 +1,4 @@
+using System.IO;
 using System.Xml;
 using LuaFramework;
 using UnityEngine;
@@ -57,13 +58,14 @@ public class StartTests
     {
         Scene.Start(@"
 local inserted = Test.record('inserted')
-function Test.bindings()
+function Test.bindings(path)
     local AppConst = LuaFramework.AppConst
     AppConst.SocketPort = 9100
     AppConst.Resolutions = AppConst.Resolutions
     local readOnly, readOnlyError = pcall(function() AppConst.AppName = 'x' end)
     local doc = System.Xml.XmlDocument.New()
     doc:LoadXml('<root><item/></root>')
+    doc:Save(path)
     doc.NodeInserted = doc.NodeInserted + inserted
     local badArgs = pcall(doc.LoadXml, doc, 'a', 'b')
     return AppConst.SocketPort, AppConst.ExtName, AppConst.DebugMode, readOnly, readOnlyError,
@@ -72,7 +74,9 @@ end
 function Test.unsubscribe(doc)
     doc.NodeInserted = doc.NodeInserted - inserted
 end");
-        object[] r = Scene.Call("bindings");
+        string path = Path.Combine(AppConst.FrameworkRoot, "saved.xml");
+        object[] r = Scene.Call("bindings", path);
+        Assert.Contains("<item />", File.ReadAllText(path));
         Assert.Equal(9100, AppConst.SocketPort);
         Assert.Equal(new object[] { 9100.0, ".unity3d", 0.0, false }, r[0..4]);
         Assert.Contains("AppName is read-only", (string)r[4]);
