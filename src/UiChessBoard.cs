@@ -190,11 +190,11 @@ public class UiChessBoard : UnityEngine.MonoBehaviour, IPointerDownHandler, IPoi
             float fcurWH;
             if (Screen.width > Screen.height)
             {
-                fcurWH = Screen.width / Screen.height;
+                fcurWH = (float)Screen.width / Screen.height;
             }
             else
             {
-                fcurWH = Screen.height / Screen.width;
+                fcurWH = (float)Screen.height / Screen.width;
             }
             if (fcurWH > 4.0f / 3 && Screen.width >= 1920)
             {
@@ -203,11 +203,11 @@ public class UiChessBoard : UnityEngine.MonoBehaviour, IPointerDownHandler, IPoi
         }
         if (Application.platform == RuntimePlatform.Android)
         {
-            if (Screen.width / Screen.height > 1.7f)
+            if ((float)Screen.width / Screen.height > 1.7f)
             {
                 fWHRate = 1080f / Screen.height;
             }
-            else if (Screen.width / Screen.height < 1.7f)
+            else if ((float)Screen.width / Screen.height < 1.7f)
             {
                 fWHRate = 1920f / Screen.width;
             }
