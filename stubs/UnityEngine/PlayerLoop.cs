@@ -35,8 +35,6 @@ namespace UnityEngine
         // The frame being run, or between frames the last one run.
         static int frame;
 
-        public static float time => (float)now;
-
         public static void RunFrame()
         {
             frame++;
