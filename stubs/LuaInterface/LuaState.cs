@@ -88,7 +88,7 @@ return wrap, class, setmetatable({}, { __mode = 'v' })";
 
         public LuaState()
         {
-            lua = new Lua();
+            lua = new Lua { Encoding = System.Text.Encoding.UTF8 };
             states[lua.Handle] = this;
             collect = Collect;
             write = Write;

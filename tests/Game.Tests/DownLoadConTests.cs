@@ -95,8 +95,8 @@ function Test.count() return #Test.log end";
         Assert.Equal("img(me, UnityEngine.WWW, " + url + "img.png)", Wait());
         con.StarLoadHttpFile(url + "img.png", null, Bytes("file"), fail);
         Assert.Equal("file(137 80 78 #" + Png.Length + ", " + url + "img.png)", Wait());
-        con.PostData(url + "post", Encoding.UTF8.GetBytes("abc"), Scene.Record("post"), fail);
-        Assert.Equal("post(POST abc application/octet-stream)", Wait());
+        con.PostData(url + "post", Encoding.UTF8.GetBytes("hé 你好"), Scene.Record("post"), fail);
+        Assert.Equal("post(POST hé 你好 application/octet-stream)", Wait());
     }
 
     [Fact]
