@@ -22,7 +22,8 @@ public class ResourceManager
     }
 
     /// <summary>
-    /// Calls func with the named assets found in the bundle, in order; empty when none is found.
+    /// Calls func with one entry for each name asked for, in order: the asset, or null where the
+    /// bundle has none; empty when the bundle can't be loaded.
     /// </summary>
     public void LoadPrefab(string abName, string[] assetNames, Action<UnityEngine.Object[]> func)
     {
@@ -43,7 +44,7 @@ public class ResourceManager
             foreach (string assetName in assetNames)
             {
                 UnityEngine.Object asset = bundleInfo.m_AssetBundle.LoadAsset(assetName);
-                if (asset != null) result.Add(asset);
+                result.Add(asset);
             }
         }
         if (func != null) func(result.ToArray());
