@@ -35,6 +35,7 @@ public class CreateScreen : MonoBehaviour {
 		screenShot.ReadPixels(rect,0,0);
 		screenShot.Apply();
 		byte[] bytes = screenShot.EncodeToPNG(); 
+		Destroy(screenShot);
 		// Overwrites any existing file at filename.
 		File.WriteAllBytes (filename,bytes);
 	}

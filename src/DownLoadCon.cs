@@ -78,6 +78,7 @@ public class DownLoadCon : MonoBehaviour {
                 bytes = texture.EncodeToJPG();
             else
                 bytes = texture.EncodeToPNG();
+            Destroy(texture);
 			if (pcaller != null)
 			{
 				complete.LazyCall(new object[] { pcaller,bytes,path });
@@ -118,6 +119,7 @@ public class DownLoadCon : MonoBehaviour {
                 complete.LazyCall(new object[] { www.bytes, path });
             }
         }
+        www.Dispose();
     }     
 
     public void StarLoadHttpFile(string path, object pcaller, LuaFunction complete, LuaFunction error)

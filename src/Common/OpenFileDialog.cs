@@ -12,7 +12,11 @@ namespace Common
 		[DllImport("Comdlg32.dll", CharSet = CharSet.Auto, SetLastError = true, ThrowOnUnmappableChar = true)]
 		public  static extern bool GetOpenFileName([In, Out] OpenFileDlg ofd);
 
-		[DllImport("Comdlg32.dll" , CharSet = CharSet.Auto, SetLastError = true , ThrowOnUnmappableChar = true)]
+		/// <summary>
+		/// Bound to CommDlgExtendedError, the one Comdlg32 export without arguments: the error code
+		/// of the last dialog call, 0 when it was cancelled or none failed.
+		/// </summary>
+		[DllImport("Comdlg32.dll" , EntryPoint = "CommDlgExtendedError", CharSet = CharSet.Auto, SetLastError = true , ThrowOnUnmappableChar = true)]
 		public static extern Int32 ShowDialog();
 	}
 }

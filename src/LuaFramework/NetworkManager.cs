@@ -49,7 +49,9 @@ namespace LuaFramework {
 		{
 			if (!this.SocketClient.isDisconnect)
 				return;
-			mEvents.Clear();
+			lock (m_lockObject) {
+				mEvents.Clear();
+			}
 			this.SocketClient.SvrInfo = RefInfo;
 			RefInfo = string.Empty;
 			this.SocketClient.OnRegister();

@@ -10,7 +10,7 @@ using StbImageSharp;
 
 namespace UnityEngine
 {
-    public class WWW
+    public class WWW : IDisposable
     {
         static readonly HttpClient client = new HttpClient();
         readonly Task task;
@@ -61,6 +61,13 @@ namespace UnityEngine
                 }
                 return decoded;
             }
+        }
+
+        public void Dispose()
+        {
+            task.Wait();
+            data = null;
+            decoded = null;
         }
 
         async Task Fetch(string url, byte[] postData, Dictionary<string, string> headers)

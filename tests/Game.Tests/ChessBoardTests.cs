@@ -53,7 +53,7 @@ public class ChessBoardTests
     }
 
     [Fact]
-    public void AndroidScalesByHeightOnScreensWiderThanSixteenByNine()
+    public void MobileScalesFollowTheScreenRatio()
     {
         UiChessBoard board = Board();
         Application.platform = RuntimePlatform.Android;
@@ -61,8 +61,13 @@ public class ChessBoardTests
         Screen.height = 1000;
         Input.mousePosition = new Vector3(1165, 540, 0);
         board.OnPointerClick(E);
+        Application.platform = RuntimePlatform.IPhonePlayer;
+        Screen.width = 2000;
+        Screen.height = 1125;
+        Input.mousePosition = new Vector3(1305, 540, 0);
+        board.OnPointerClick(E);
         Application.platform = RuntimePlatform.LinuxPlayer;
-        Assert.Equal("click(me, 15.0, 9.0)", Scene.Log());
+        Assert.Equal("click(me, 15.0, 9.0) click(me, 18.0, 9.0)", Scene.Log());
     }
 
     [Fact]
