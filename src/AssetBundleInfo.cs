@@ -6,7 +6,7 @@ using UnityEngine;
 public class AssetBundleInfo
 {
     public AssetBundle m_AssetBundle;
-    public WWW m_Wwwas;
+    public WWW m_Www;
     public int m_ReferencedCount;
     public System.Type m_type;
 
@@ -15,7 +15,7 @@ public class AssetBundleInfo
         m_type = type;
         // RawImage entries keep only the WWW; all other types keep only the bundle.
         if (type == typeof(UnityEngine.UI.RawImage))
-           this.m_Wwwas = pwww;
+           this.m_Www = pwww;
         else
            this.m_AssetBundle = assetBundle;
 
