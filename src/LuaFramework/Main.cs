@@ -75,7 +75,7 @@ namespace LuaFramework {
 			Screen.orientation = ScreenOrientation.LandscapeLeft;
             DontDestroyOnLoad(gameObject);  //防止销毁自己
             Application.runInBackground = true;
-	        Application.targetFrameRate = 30;
+	        Application.targetFrameRate = AppConst.GameFrameRate;
 	        Screen.sleepTimeout = SleepTimeout.NeverSleep;        //保持屏幕常亮
         }
 	}
